@@ -1,0 +1,2 @@
+public class StoreAsset : Soomla.Store.IStoreAssets {
+}
